@@ -16,7 +16,7 @@ namespace active{
 			SPSite site = SPControl.GetContextSite(this.Context);
 			SPWeb parentSite = site.RootWeb;
 			SPFeatureCollection allFeatures = parentSite.Features;
-			CultureInfo myCultureInfo = new System.Globalization.CultureInfo(Convert.ToInt32(1033));
+			CultureInfo myCultureInfo = new System.Globalization.CultureInfo(1033);
 
 			foreach(SPFeature oFeature   in     allFeatures) {
 				writer.Write("Title: " + oFeature.Definition.GetTitle(myCultureInfo)
