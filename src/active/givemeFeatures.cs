@@ -18,7 +18,7 @@ namespace active{
 			SPFeatureCollection allFeatures = parentSite.Features;
 			CultureInfo myCultureInfo = new System.Globalization.CultureInfo(1033);
 
-			foreach(SPFeature oFeature   in     allFeatures) {
+			foreach(SPFeature oFeature in allFeatures) {
 				writer.Write("Title: " + oFeature.Definition.GetTitle(myCultureInfo)
 				+ "<BR>ID:" + oFeature.DefinitionId.ToString()
 				+ "<BR><BR>");
